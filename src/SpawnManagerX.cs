@@ -6,12 +6,14 @@ public class SpawnManagerX : MonoBehaviour
 
     void Start()
     {
-        InvokeRepeating("SpawnFood", 1f, 2f);
+        Invoke("SpawnFood", 1f);
     }
 
     private void SpawnFood()
     {
-        
-        Instantiate(foodPrefab, new Vector3(0, 5, 2), Quaternion.identity);
+        var gameManagerX = FindObjectOfType<GameManagerX>();
+        Invoke("SpawnFood", gameManagerX.spawnRate);
+        if (gameManagerX.isGameActive)
+            Instantiate(foodPrefab, new Vector3(0, 5, 2), Quaternion.identity);
     }
 }

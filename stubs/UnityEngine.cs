@@ -24,7 +24,7 @@ public class Object
     public static T FindObjectOfType<T>() => scene.SelectMany(o => o.components).OfType<T>().FirstOrDefault();
     public static void Instantiate(GameObject original, Vector3 position, Quaternion rotation)
     {
-        scene.Add(new(original.name, original.components.Select(c => (MonoBehaviour)c.MemberwiseClone()).ToArray()));
+        scene.Add(new(original.name, [.. original.components.Select(c => (MonoBehaviour)c.MemberwiseClone())]));
         scene[^1].SendMessage("Start");
     }
 }
@@ -41,6 +41,5 @@ public class MonoBehaviour : Object
 {
     public GameObject gameObject => scene.Find(o => o.components.Contains(this));
     public T GetComponent<T>() => gameObject.components.OfType<T>().FirstOrDefault();
-    public void InvokeRepeating(string method, float delay, float rate) =>
-        timers.Enqueue(() => { gameObject.SendMessage(method); InvokeRepeating(method, rate, rate); }, clock + delay);
+    public void Invoke(string method, float delay) => timers.Enqueue(() => gameObject.SendMessage(method), clock + delay);
 }

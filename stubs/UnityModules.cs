@@ -1,4 +1,4 @@
-// Stand-in for Unity's UI, TextMeshPro and scene modules.
+// Stand-in for Unity's UI, TMPro and scene modules.
 namespace UnityEngine.UI
 {
     public class Button : MonoBehaviour { public UnityEvent onClick = new(); void OnMouseDown() => onClick.listeners(); }
