@@ -5,13 +5,13 @@ public class DifficultyButtonX : MonoBehaviour
 {
     private Button button;
     
-    private GameManagerX GameManagerX;
+    private GameManagerX gameManagerX;
     public int difficulty;
     
     
     void Start()
     {
-        GameManagerX = FindObjectOfType<GameManagerX>();
+        gameManagerX = FindObjectOfType<GameManagerX>();
 
         button = GetComponent<Button>();
         button.onClick.AddListener(SetDifficulty);
@@ -19,6 +19,6 @@ public class DifficultyButtonX : MonoBehaviour
 
     void SetDifficulty()
     {
-        GameManagerX.StartGame(difficulty);
+        gameManagerX.StartGame(difficulty);
     }
 }
